@@ -15,6 +15,7 @@ namespace GalleNo
         /// </summary>
         private readonly String HelpFilename = Path.Combine(Path.GetDirectoryName(Assembly.GetAssembly(typeof(MainWindow)).Location), "BRARENIA-Designer.chm");
         string[] args;
+        private Properties.Settings Settings => Properties.Settings.Default;
 
         public MainWindow(string[] args)
         {

@@ -23,9 +23,11 @@ namespace GalleNo
 
         public RackEditorWindow(Rack rack, string filename)
         {
+            // Assigned before InitializeComponent: autoscaling may raise SizeChanged in there,
+            // and its handler draws the rack.
+            Rack = rack;
             InitializeComponent();
             DoEvents = false;
-            Rack = rack;
             Filename = filename;
             RackTitle.Text = Rack.Title;
             RackHeight.Value = rack.Height;
@@ -798,6 +800,9 @@ namespace GalleNo
                 device.ImageLocation = null;
                 DeviceImageSelect.Text = "(Keines)";
                 DeviceImageSelect.Font = new Font(DeviceImageSelect.Font, FontStyle.Regular);
+                UpdateView();
+                UnsavedChanges = true;
+                Text = Rack.Title + "*";
             }
         }
     }
