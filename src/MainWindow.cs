@@ -304,8 +304,10 @@ namespace GalleNo
         {
             var form = sender as Form;
             // Deactivating and reactivating the sender refreshes the window list attached to
-            // MenuWindows with the new caption. It also makes the sender the active child.
-            ActivateMdiChild(null);
+            // MenuWindows with the new caption. It also makes the sender the active child. Mono
+            // can't deactivate to no child, and its window list reads the captions anew anyway.
+            if (Type.GetType("Mono.Runtime") == null)
+                ActivateMdiChild(null);
             ActivateMdiChild(form);
         }
 

@@ -59,6 +59,19 @@ namespace GalleNo.Tests
         }
 
         [Fact]
+        public void RetitlingAnEditorOfTheMainWindowMarksItsCaption()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                window.Show();
+                Application.DoEvents();
+                Form editor = window.MdiChildren.Single();
+                Field<TextBox>(editor, "RackTitle").Text = "Verteiler";
+                Assert.Equal("Verteiler*", editor.Text);
+            }
+        }
+
+        [Fact]
         public void SavedRackLoadsWithEveryDeviceValue()
         {
             string linkedFile = Path.Combine(folder, "linked.png");
