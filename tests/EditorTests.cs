@@ -144,6 +144,22 @@ namespace GalleNo.Tests
         }
 
         [Fact]
+        public void DeviceGroupStaysInsideTheEditorAfterLayouts()
+        {
+            using (RackEditorWindow editor = new RackEditorWindow(new Rack()))
+            {
+                editor.Show();
+                editor.WindowState = FormWindowState.Normal;
+                editor.ClientSize = new Size(1184, 611);
+                editor.ClientSize = new Size(1200, 650);
+                editor.ClientSize = new Size(1184, 611);
+                Application.DoEvents();
+                GroupBox group = Field<GroupBox>(editor, "groupBox3");
+                Assert.True(editor.ClientRectangle.Contains(editor.RectangleToClient(group.RectangleToScreen(group.ClientRectangle))));
+            }
+        }
+
+        [Fact]
         public void ExportWritesPdfPagesAndImages()
         {
             using (RackEditorWindow editor = new RackEditorWindow(new Rack(30)))
