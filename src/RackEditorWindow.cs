@@ -174,18 +174,20 @@ namespace GalleNo
                 p.PrintPage += (sender, e) =>
                 {
                     PrintDocument cPrintDocument = (PrintDocument)sender;
-                    float printoutWidth = e.PageSettings.PrintableArea.Width;
+                    // Mono leaves the printable area empty; the page bounds stand in for it there.
+                    RectangleF printableArea = e.PageSettings.PrintableArea.IsEmpty ? e.PageBounds : e.PageSettings.PrintableArea;
+                    float printoutWidth = printableArea.Width;
                     // This is the height the whole image needs when scaled to the printable width.
                     // It decides how many pages are printed.
-                    float printoutHeight = e.PageSettings.PrintableArea.Width / bmp.Width * bmp.Height;
+                    float printoutHeight = printableArea.Width / bmp.Width * bmp.Height;
                     float rectWidth = bmp.Width;
                     // This is how many source pixels fit on one page at that scale. Page n takes
                     // the band starting at n times this value. It is computed before the last-page
                     // clamp, so every page uses the same band height.
-                    float rectHeight = bmp.Width / printoutWidth * e.PageSettings.PrintableArea.Height;
+                    float rectHeight = bmp.Width / printoutWidth * printableArea.Height;
                     float rectX = (page_num * rectHeight);
-                    float printWidth = e.PageSettings.PrintableArea.Width - 20;
-                    float printHeight = e.PageSettings.PrintableArea.Height - 20;
+                    float printWidth = printableArea.Width - 20;
+                    float printHeight = printableArea.Height - 20;
 
                     try
                     {
@@ -195,18 +197,18 @@ namespace GalleNo
                         if ((page_num * rectHeight) + rectHeight > bmp.Height)
                         {
                             rectHeight = bmp.Height - (page_num * rectHeight);
-                            printHeight = (e.PageSettings.PrintableArea.Width / bmp.Width) * rectHeight;
+                            printHeight = (printableArea.Width / bmp.Width) * rectHeight;
                         }
                         else if (rectHeight > bmp.Height)
                         {
                             rectHeight = bmp.Height;
                         }
                         Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)rectX, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
-                        e.Graphics.DrawImage(cBitmap, (e.PageSettings.PrintableArea.Width - printWidth) / 2, 10, printWidth, printHeight); //Point to print image in printer graphic object.
+                        e.Graphics.DrawImage(cBitmap, (printableArea.Width - printWidth) / 2, 10, printWidth, printHeight); //Point to print image in printer graphic object.
                         // This uses the printable-area height, not the 20-px-inset height, so the
                         // page count and the per-page band size are computed with slightly
                         // different heights.
-                        e.HasMorePages = (++page_num * e.PageSettings.PrintableArea.Height) < printoutHeight;
+                        e.HasMorePages = (++page_num * printableArea.Height) < printoutHeight;
                     }
                     catch (Exception ex)
                     {

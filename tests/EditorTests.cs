@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -156,6 +157,24 @@ namespace GalleNo.Tests
                 Application.DoEvents();
                 GroupBox group = Field<GroupBox>(editor, "groupBox3");
                 Assert.True(editor.ClientRectangle.Contains(editor.RectangleToClient(group.RectangleToScreen(group.ClientRectangle))));
+            }
+        }
+
+        [Fact]
+        public void PrintingSpreadsTheRackOverPagesThatShowIt()
+        {
+            Rack rack = new Rack(30);
+            rack.Devices.Add(new Device() { ShadeColor = Color.Blue, HeightUnits = 2 });
+            using (RackEditorWindow editor = new RackEditorWindow(rack))
+            {
+                PrintDocument document = editor.PrintDocument;
+                PreviewPrintController preview = new PreviewPrintController();
+                document.PrintController = preview;
+                document.Print();
+                PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
+                Assert.Equal(3, pages.Length);
+                Bitmap first = new Bitmap(pages[0].Image);
+                Assert.Contains(Enumerable.Range(0, first.Width), x => first.GetPixel(x, first.Height / 8).ToArgb() == Color.Blue.ToArgb());
             }
         }
 
