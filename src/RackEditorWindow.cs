@@ -802,6 +802,7 @@ namespace GalleNo
                 device.ImageLocation = null;
                 DeviceImageSelect.Text = "(Keines)";
                 DeviceImageSelect.Font = new Font(DeviceImageSelect.Font, FontStyle.Regular);
+                DeviceImageSelect.Image = null;
                 UpdateView();
                 UnsavedChanges = true;
                 Text = Rack.Title + "*";

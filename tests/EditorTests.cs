@@ -269,6 +269,7 @@ namespace GalleNo.Tests
                 Field<ListView>(editor, "DeviceList").Items[0].Selected = true;
                 Field<Button>(editor, "DeviceImageRemove").PerformClick();
                 Assert.Null(rack.Devices[0].ImageLocation);
+                Assert.Null(Field<Button>(editor, "DeviceImageSelect").Image);
                 Assert.Equal(Color.White.ToArgb(), ((Bitmap)view.Image).GetPixel(300, 63).ToArgb());
                 Assert.True(editor.UnsavedChanges);
             }
