@@ -69,8 +69,8 @@ namespace GalleNo
 
         /// <summary>
         /// Saves the active editor, falling back to SaveAs when it has no file name yet. Returns
-        /// false only when writing throws. The close and quit paths treat false as a reason to stop
-        /// closing.
+        /// false when writing throws or the file dialog is cancelled. The close and quit paths
+        /// treat false as a reason to stop closing.
         /// </summary>
         private bool Save()
         {
@@ -123,6 +123,7 @@ namespace GalleNo
                             return false;
                         }
                     }
+                    return false;
                 }
             }
             return true;

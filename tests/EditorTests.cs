@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
@@ -43,6 +44,27 @@ namespace GalleNo.Tests
             return null;
         }
 
+        /// <summary>
+        /// Answers the modal dialogs that open from now on, one answer each, in turn.
+        /// </summary>
+        private static Timer Answer(params Action<Form>[] answers)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            Form answered = null;
+            Timer timer = new Timer() { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
+                if (dialog != null && dialog != answered && queue.Count > 0)
+                {
+                    answered = dialog;
+                    queue.Dequeue()(dialog);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void MainWindowOpensAnEditorPerFileArgumentOrAnEmptyRack()
         {
@@ -69,6 +91,24 @@ namespace GalleNo.Tests
                 Form editor = window.MdiChildren.Single();
                 Field<TextBox>(editor, "RackTitle").Text = "Verteiler";
                 Assert.Equal("Verteiler*", editor.Text);
+            }
+        }
+
+        [Fact]
+        public void ClosingAnUnsavedNewRackKeepsItOpenWhenTheSaveIsCancelled()
+        {
+            using (MainWindow window = new MainWindow())
+            {
+                window.Show();
+                Application.DoEvents();
+                Form editor = window.MdiChildren.Single();
+                Field<Button>(editor, "DeviceAdd").PerformClick();
+                using (Answer(dialog => dialog.DialogResult = DialogResult.Yes, dialog => dialog.DialogResult = DialogResult.Cancel))
+                {
+                    Field<ToolStripMenuItem>(window, "MenuFileClose").PerformClick();
+                }
+                Application.DoEvents();
+                Assert.Equal(new[] { editor }, window.MdiChildren);
             }
         }
 
