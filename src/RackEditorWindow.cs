@@ -766,8 +766,9 @@ namespace GalleNo
                         }
                         // The height is derived from the image's aspect ratio. The width is taken
                         // as 19 and each unit as 1.75, in the same length unit. For example, a
-                        // 1900 x 175 px image gives 175 / 100 / 1.75 = 1 unit.
-                        device.HeightUnits = Math.Round((device.Image.Height / (device.Image.Width / 19d)) / 1.75, MidpointRounding.AwayFromZero);
+                        // 1900 x 175 px image gives 175 / 100 / 1.75 = 1 unit. An image too wide
+                        // for even that still gets the spinner's minimum of 1 unit.
+                        device.HeightUnits = Math.Max((double)DeviceHeightUnits.Minimum, Math.Round((device.Image.Height / (device.Image.Width / 19d)) / 1.75, MidpointRounding.AwayFromZero));
                         DeviceImageSelect.Image = BitmapEx.GenerateThumbnail(device.Image, 16);
                         DeviceList.SelectedItems[0].SubItems[1].Text = device.HeightUnits.ToString();
                         // The updated value is pushed into the spinner with events suppressed, so

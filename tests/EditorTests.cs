@@ -295,6 +295,31 @@ namespace GalleNo.Tests
         }
 
         [Fact]
+        public void ChoosingAVeryWideImageEmbedsItAsAOneUnitDevice()
+        {
+            string file = Path.Combine(folder, "wide.png");
+            new Bitmap(1900, 10).Save(file, ImageFormat.Png);
+            Rack rack = new Rack(1);
+            rack.Devices.Add(new Device());
+            using (RackEditorWindow editor = new RackEditorWindow(rack))
+            {
+                editor.Show();
+                Field<ListView>(editor, "DeviceList").Items[0].Selected = true;
+                using (Answer(dialog =>
+                    {
+                        Find<ComboBox>(dialog, "").Text = file;
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }, dialog => dialog.DialogResult = DialogResult.OK))
+                {
+                    Field<Button>(editor, "DeviceImageSelect").PerformClick();
+                }
+                Assert.StartsWith("base64:", rack.Devices[0].ImageLocation);
+                Assert.Equal(1, rack.Devices[0].HeightUnits);
+                Assert.Equal(1, Field<NumericUpDown>(editor, "DeviceHeightUnits").Value);
+            }
+        }
+
+        [Fact]
         public void RemovingADeviceImageRedrawsTheView()
         {
             Bitmap black = new Bitmap(19, 2);
