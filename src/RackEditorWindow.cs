@@ -352,8 +352,8 @@ namespace GalleNo
             {
                 Tag = d
             });
-            // The rack height is raised to fit the devices, rounding half away from zero (7.5
-            // units becomes 8). It is never lowered here.
+            // The rack height is raised to fit the devices, rounding up (7.3 units becomes 8). It
+            // is never lowered here.
             double sum = 0;
             foreach (Device _d in Rack.Devices)
             {
@@ -361,7 +361,7 @@ namespace GalleNo
             }
             if ((double)RackHeight.Value < sum)
             {
-                RackHeight.Value = (decimal)Math.Round(sum, MidpointRounding.AwayFromZero);
+                RackHeight.Value = Math.Ceiling((decimal)sum);
             }
             UnsavedChanges = true;
             Text = Rack.Title + "*";
@@ -571,8 +571,8 @@ namespace GalleNo
             }
             if ((double)RackHeight.Value < sum)
             {
-                // The height never drops below the rounded sum of the device heights.
-                RackHeight.Value = (decimal)Math.Round(sum, MidpointRounding.AwayFromZero);
+                // The height never drops below the sum of the device heights, rounded up.
+                RackHeight.Value = Math.Ceiling((decimal)sum);
             }
             Rack.Height = (int)RackHeight.Value;
             UpdateView();
@@ -725,7 +725,7 @@ namespace GalleNo
                 }
                 if ((double)RackHeight.Value < sum)
                 {
-                    RackHeight.Value = (decimal)Math.Round(sum, MidpointRounding.AwayFromZero);
+                    RackHeight.Value = Math.Ceiling((decimal)sum);
                 }
                 UpdateView();
                 UnsavedChanges = true;
@@ -784,7 +784,7 @@ namespace GalleNo
                         }
                         if ((double)RackHeight.Value < sum)
                         {
-                            RackHeight.Value = (decimal)Math.Round(sum, MidpointRounding.AwayFromZero);
+                            RackHeight.Value = Math.Ceiling((decimal)sum);
                         }
                         UpdateView();
                         UnsavedChanges = true;
