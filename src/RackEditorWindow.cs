@@ -91,6 +91,7 @@ namespace GalleNo
                     // Devices sit 15 px in from each edge, so they overlap the 31 px unit-number
                     // strips drawn on the left and right.
                     g.DrawImage(dImage, 15, y + YOff, Image.Width - 30, h);
+                    dImage.Dispose();
                     if (!string.IsNullOrEmpty(d.Text))
                     {
                         SizeF textSize = g.MeasureString(d.Text, DeviceFont);
@@ -143,11 +144,16 @@ namespace GalleNo
                         g.FillRectangle(LabelBrush, x, y + txty + YOff, textSize.Width + 10, textSize.Height + 10);
                         g.DrawRectangle(TextPen, x, y + txty + YOff, textSize.Width + 10, textSize.Height + 10);
                         g.DrawString(d.Text, DeviceFont, TextBrush, x + 5, y + txty + 5 + YOff);
+                        LabelBrush.Dispose();
+                        TextBrush.Dispose();
+                        TextPen.Dispose();
                     }
                     y += h;
                 }
             }
+            System.Drawing.Image previous = RackView.Image;
             RackView.Image = Image;
+            previous?.Dispose();
             RackView.Size = Image.Size;
             // Centre the drawing while it is narrower than the scroll panel. Once it is wider, pin
             // it to the left so the panel's AutoScroll can reach all of it.
@@ -205,6 +211,7 @@ namespace GalleNo
                         }
                         Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)rectX, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
                         e.Graphics.DrawImage(cBitmap, (printableArea.Width - printWidth) / 2, 10, printWidth, printHeight); //Point to print image in printer graphic object.
+                        cBitmap.Dispose();
                         // This uses the printable-area height, not the 20-px-inset height, so the
                         // page count and the per-page band size are computed with slightly
                         // different heights.
@@ -517,6 +524,7 @@ namespace GalleNo
                                 ms.Seek(0, SeekOrigin.Begin);
                                 xImage = XImage.FromStream(ms);
                             }
+                            cBitmap.Dispose();
                             // The image is centred horizontally with 2.5 mm margins: (210 - 205) /
                             // 2 = 2.5 mm on each side and 2.5 mm from the top.
                             graphics.DrawImage(xImage, (210 - printWidth) / 2.0, 2.5, printWidth, printHeight);
@@ -753,7 +761,7 @@ namespace GalleNo
                             if (ofDialog.ShowDialog(this) != DialogResult.OK) return;
                             if (ofDialog.SelectedOptionIndex == 0)
                             {
-                                device.Image = new Bitmap(ofd.FileName);
+                                device.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(ofd.FileName)));
                                 DeviceImageSelect.Text = "(Eingebettet)";
                                 DeviceImageSelect.Font = new Font(DeviceImageSelect.Font, FontStyle.Bold | FontStyle.Italic);
                             }
