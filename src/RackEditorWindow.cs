@@ -177,6 +177,9 @@ namespace GalleNo
                 PrintDocument p = new PrintDocument();
                 int page_num = 0;
                 Bitmap bmp = (Bitmap)RackView.Image;
+                // A document printed again, as the print preview's own print button does, starts
+                // over at the first page.
+                p.BeginPrint += (sender, e) => page_num = 0;
                 p.PrintPage += (sender, e) =>
                 {
                     PrintDocument cPrintDocument = (PrintDocument)sender;

@@ -208,13 +208,17 @@ namespace GalleNo.Tests
             using (RackEditorWindow editor = new RackEditorWindow(rack))
             {
                 PrintDocument document = editor.PrintDocument;
-                PreviewPrintController preview = new PreviewPrintController();
-                document.PrintController = preview;
-                document.Print();
-                PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
-                Assert.Equal(3, pages.Length);
-                Bitmap first = new Bitmap(pages[0].Image);
-                Assert.Contains(Enumerable.Range(0, first.Width), x => first.GetPixel(x, first.Height / 8).ToArgb() == Color.Blue.ToArgb());
+                // The print preview prints its document again when its own print button is used.
+                for (int run = 0; run < 2; run++)
+                {
+                    PreviewPrintController preview = new PreviewPrintController();
+                    document.PrintController = preview;
+                    document.Print();
+                    PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
+                    Assert.Equal(3, pages.Length);
+                    Bitmap first = new Bitmap(pages[0].Image);
+                    Assert.Contains(Enumerable.Range(0, first.Width), x => first.GetPixel(x, first.Height / 8).ToArgb() == Color.Blue.ToArgb());
+                }
             }
         }
 
