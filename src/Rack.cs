@@ -70,8 +70,8 @@ namespace GalleNo
 
         public static Rack Load(TextReader reader)
         {
-            XmlSerializer sererializer = new XmlSerializer(typeof(Rack));
-            return (Rack)sererializer.Deserialize(reader);
+            XmlSerializer serializer = new XmlSerializer(typeof(Rack));
+            return (Rack)serializer.Deserialize(reader);
         }
 
         public void Save(string filename)
