@@ -194,7 +194,7 @@ namespace GalleNo
                     // the band starting at n times this value. It is computed before the last-page
                     // clamp, so every page uses the same band height.
                     float rectHeight = bmp.Width / printoutWidth * printableArea.Height;
-                    float rectX = (page_num * rectHeight);
+                    float rectY = (page_num * rectHeight);
                     float printWidth = printableArea.Width - 20;
                     float printHeight = printableArea.Height - 20;
 
@@ -212,7 +212,7 @@ namespace GalleNo
                         {
                             rectHeight = bmp.Height;
                         }
-                        Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)rectX, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
+                        Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)rectY, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
                         e.Graphics.DrawImage(cBitmap, (printableArea.Width - printWidth) / 2, 10, printWidth, printHeight); //Point to print image in printer graphic object.
                         cBitmap.Dispose();
                         // This uses the printable-area height, not the 20-px-inset height, so the
@@ -495,7 +495,7 @@ namespace GalleNo
                     {
                         // This is the top row of the current band in source pixels. It is computed
                         // before any last-page shortening so the offset stays correct.
-                        double pktX = page_num * rectHeight;
+                        double rectY = page_num * rectHeight;
 
                         try
                         {
@@ -510,7 +510,7 @@ namespace GalleNo
                             {
                                 rectHeight = bmp.Height;
                             }
-                            Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)pktX, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
+                            Bitmap cBitmap = (Bitmap)bmp.Clone(new Rectangle(0, (int)rectY, (int)rectWidth, (int)rectHeight), PixelFormat.Format32bppArgb);
 
                             // PDF page format: 210 x 297 mm = DIN A4
                             PdfPage page = document.AddPage();
@@ -758,11 +758,11 @@ namespace GalleNo
                     ofd.Multiselect = false;
                     if (ofd.ShowDialog(this) == DialogResult.OK)
                     {
-                        using (OptionDialog ofDialog = new OptionDialog(new string[] { "Eingebettet", "Verlinkt" },
+                        using (OptionDialog optionDialog = new OptionDialog(new string[] { "Eingebettet", "Verlinkt" },
                             "Bildeinbindung", "Soll das Bild eingebettet oder verlinkt eingebunden werden?", 0))
                         {
-                            if (ofDialog.ShowDialog(this) != DialogResult.OK) return;
-                            if (ofDialog.SelectedOptionIndex == 0)
+                            if (optionDialog.ShowDialog(this) != DialogResult.OK) return;
+                            if (optionDialog.SelectedOptionIndex == 0)
                             {
                                 device.Image = new Bitmap(new MemoryStream(File.ReadAllBytes(ofd.FileName)));
                                 DeviceImageSelect.Text = "(Eingebettet)";
