@@ -73,7 +73,7 @@ namespace GalleNo
 
                     string text = (y + 1).ToString();
                     SizeF size = g.MeasureString(text, HUFont);
-                    g.DrawString(text, HUFont, whiteBrush, 13f - size.Width, 32 + y * 63 + (63 - size.Height) / 2);
+                    g.DrawString(text, HUFont, whiteBrush, 13f - size.Width, YOff + y * 63 + (63 - size.Height) / 2);
                 }
                 // After the loop y equals Rack.Height, so the bottom cap starts right under the
                 // last unit. It is drawn 60 px tall into a 50 px margin, so its last 10 px fall
@@ -182,7 +182,6 @@ namespace GalleNo
                 p.BeginPrint += (sender, e) => page_num = 0;
                 p.PrintPage += (sender, e) =>
                 {
-                    PrintDocument cPrintDocument = (PrintDocument)sender;
                     // Mono leaves the printable area empty; the page bounds stand in for it there.
                     RectangleF printableArea = e.PageSettings.PrintableArea.IsEmpty ? e.PageBounds : e.PageSettings.PrintableArea;
                     float printoutWidth = printableArea.Width;
@@ -257,7 +256,7 @@ namespace GalleNo
                 }
                 else if (!string.IsNullOrEmpty(device.ImageLocation) && device.ImageLocation.StartsWith("base64:", StringComparison.OrdinalIgnoreCase))
                 {
-                    DeviceImageSelect.Text = Path.GetFileName("(Eingebettet)");
+                    DeviceImageSelect.Text = "(Eingebettet)";
                     DeviceImageSelect.Font = new Font(DeviceImageSelect.Font, FontStyle.Bold | FontStyle.Italic);
                 }
                 else
@@ -480,11 +479,11 @@ namespace GalleNo
                     // This is the height in mm that the image needs when scaled to the 210 mm page
                     // width. It is compared against multiples of 297 mm to decide whether another
                     // page follows.
-                    double printoutHeight = 210d / bmp.Width * bmp.Height; //mm
+                    double printoutHeight = printoutWidth / bmp.Width * bmp.Height; //mm
                     double rectWidth = bmp.Width;
                     // This is the number of source pixels that map to 297 mm at that scale. For a
                     // 600 px wide image that is 600 / 210 * 297, about 848.6 px per page.
-                    double rectHeight = (double)bmp.Width / printoutWidth * 297;
+                    double rectHeight = bmp.Width / printoutWidth * 297;
                     int page_num = 0;
                     // Image size on page in mm
                     double printWidth = 205; //mm
@@ -504,7 +503,7 @@ namespace GalleNo
                                 rectHeight = bmp.Height - (page_num * rectHeight);
                                 // On the last page the band is shorter, so the printed height is
                                 // scaled down to match and keeps the aspect ratio.
-                                printHeight = (210d / bmp.Width) * rectHeight;
+                                printHeight = (printoutWidth / bmp.Width) * rectHeight;
                             }
                             else if (rectHeight > bmp.Height)
                             {
@@ -530,7 +529,7 @@ namespace GalleNo
                             cBitmap.Dispose();
                             // The image is centred horizontally with 2.5 mm margins: (210 - 205) /
                             // 2 = 2.5 mm on each side and 2.5 mm from the top.
-                            graphics.DrawImage(xImage, (210 - printWidth) / 2.0, 2.5, printWidth, printHeight);
+                            graphics.DrawImage(xImage, (printoutWidth - printWidth) / 2.0, 2.5, printWidth, printHeight);
                             morePages = ++page_num * 297 < printoutHeight;
                         }
                         catch (Exception e)
